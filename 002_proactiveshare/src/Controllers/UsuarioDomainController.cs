@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.Web.Http;
+using System.Net.Http;
+using proactive.DTO;
+using Newtonsoft.Json;
+using proactive.Domain;
+using System.Reflection;
+using proactive.Global;
+
+namespace proactive.share.Controllers
+{
+    [AuthorizeAttribute]
+    public class UsuarioDomainController : ApiController
+    {
+        public string Post(HttpRequestMessage request)
+        {
+            TransporteMensaje t_t_Mensaje = JsonConvert.DeserializeObject<TransporteMensaje>(request.Content.ReadAsStringAsync().Result,
+                               new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.Auto });
+
+            MetodoCaller metodo_p = proactive.Global.HelperDomain.MethodGet(typeof(UsuarioDomain).GetMethods(BindingFlags.Static | BindingFlags.Public), t_t_Mensaje);
+            if (metodo_p.Result != (int)Process<bool>.ResultEnum.EXITO)
+            {
+                return "<error_metodo_solicitado>";
+            }
+
+            switch (t_t_Mensaje.Metodo)
+            {
+                case "ObtenerUltimoUsuario":
+                case "ObtenerFirmaUsuario":
+                case "TipoUsuarioObtener":
+                case "TipoUsuarioObtenerUltimo":
+                case "TipoUsuarioFiltrarPor":
+                case "LoguearPacienteUnificacion":
+                case "LoguearUnificacion":
+                case "UsuarioFiltrarPor":
+                case "UsuarioObtenerTodasEA":
+                case "UsuarioObtenerTodas":
+                case "UsuarioObtener":
+                case "TipoUsuarioObtenerTodos":
+                    return JsonConvert.SerializeObject(ReflectionExtensions.InvokeWithNamedParameters(metodo_p.MethodInfo, null, (Dictionary<string, object>)metodo_p.Parameters), Formatting.None,
+                                       new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.Auto, StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
+                case "UsuarioRegistrarIngreso":
+                case "Signin":
+                    return JsonConvert.SerializeObject(ReflectionExtensions.InvokeWithNamedParameters(metodo_p.MethodInfo, null, (Dictionary<string, object>)metodo_p.Parameters), Formatting.None,
+                                       new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.Auto, StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
+                case "ObtenerImagenUsuario":
+                    return JsonConvert.SerializeObject(ReflectionExtensions.InvokeWithNamedParameters(metodo_p.MethodInfo, null, (Dictionary<string, object>)metodo_p.Parameters), Formatting.None,
+                                       new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.Auto, StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
+                case "GrabarImagenUsuario":
+                case "GrabarUsuarioHuellas":
+                case "TipoUsuarioGrabar":
+                case "Grabar":
+                        return JsonConvert.SerializeObject(ReflectionExtensions.InvokeWithNamedParameters(metodo_p.MethodInfo, null, (Dictionary<string, object>)metodo_p.Parameters), Formatting.None,
+                                       new JsonSerializerSettings() { TypeNameHandling = TypeNameHandling.Auto, StringEscapeHandling = StringEscapeHandling.EscapeNonAscii, PreserveReferencesHandling = PreserveReferencesHandling.All });
+                default:
+                    return "<error_definicion_metodo>";
+            }
+        }
+    }
+}
