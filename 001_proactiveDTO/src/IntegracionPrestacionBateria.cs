@@ -1,4 +1,3 @@
-using proactive.Excepciones;
 using System;
 
 namespace proactive.DTO

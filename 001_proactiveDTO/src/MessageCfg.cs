@@ -1,4 +1,3 @@
-using proactive.Excepciones;
 
 namespace proactive.DTO {
     /// <summary>

@@ -1,5 +1,3 @@
-using proactive.Utilities.AttributesCustom;
-using proactive.Utilities.CrudSQLGen;
 using System;
 using System.Data.SqlClient;
 

@@ -1,4 +1,3 @@
-using proactive.DataAnnotations;
 
 namespace proactive.DTO
 {

@@ -12,6 +12,17 @@ namespace proactive.DTO
             where T : new()
     {
         /// <summary>
+        /// Valores que toma Result: los mismos de la enumeracion Result.
+        /// </summary>
+        public enum ResultEnum
+        {
+            EXITO = (int)proactive.DTO.Result.success,
+            ERROR = (int)proactive.DTO.Result.error,
+            NO_ENCONTRADO = (int)proactive.DTO.Result.notFound,
+            EXPIRADO = (int)proactive.DTO.Result.expired
+        }
+
+        /// <summary>
         /// Left null by the constructor, unlike RowCount, which starts at 0. A null value here
         /// means no result was assigned.
         /// </summary>
@@ -75,6 +86,15 @@ namespace proactive.DTO
             DbTouched = false;
             AccionesEjecutadas = 0;
         }
+    }
+    /// <summary>
+    /// Los valores de Result como constantes, para comparar Process&lt;T&gt;.Result sin nombrar T.
+    /// </summary>
+    public static class Process
+    {
+        public const int Success = (int)Result.success;
+        public const int Error = (int)Result.error;
+        public const int NotFound = (int)Result.notFound;
     }
     /// <summary>
     /// Pairs a nullable detail status with business error text. The default constructor leaves the

@@ -1,5 +1,4 @@
 using System;
-using proactive.DataAnnotations;
 
 namespace proactive.DTO
 {

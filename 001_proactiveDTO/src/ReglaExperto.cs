@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using proactive.DataAnnotations;
 
 namespace proactive.DTO
 {

@@ -1,6 +1,4 @@
 using System;
-using proactive.Utilities.AttributesCustom;
-using proactive.Utilities.CrudSQLGen;
 
 namespace proactive.DTO
 {

@@ -1,0 +1,9 @@
+namespace proactive.DTO
+{
+    /// <summary>
+    /// Entidad referenciada solo como tipo de propiedad; ningun miembro suyo se lee aqui.
+    /// </summary>
+    public class Antibiograma
+    {
+    }
+}
