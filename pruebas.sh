@@ -1,12 +1,10 @@
 #!/usr/bin/env bash
-# Compila la solucion y corre las pruebas. Instala lo que falte (Debian).
+# Compila la solucion, prepara la base e inicia el servicio (iniciar.sh, que instala lo que falte),
+# corre las pruebas y detiene el servicio.
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! command -v mono >/dev/null; then
-    apt-get update -qq
-    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete >/dev/null
-fi
-
 dotnet build proactive.sln
+bash iniciar.sh
+trap 'bash iniciar.sh detener' EXIT
 dotnet test proactive.sln --no-build

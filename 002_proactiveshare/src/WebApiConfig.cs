@@ -9,7 +9,7 @@ namespace proactive.share
         public static void Register(HttpConfiguration config)
         {
             // Web API routes
-            config.Routes.MapHttpAttributeRoutes();
+            config.MapHttpAttributeRoutes();
             config.MessageHandlers.Add(new TokenValidationHandler());
             config.Routes.MapHttpRoute(
                 name: "DefaultApi",

@@ -1,0 +1,132 @@
+-- Esquema MariaDB de proactive.share: solo las tablas y columnas que usan los servicios.
+-- Los nombres son los AliasDb de los DTO.
+
+CREATE TABLE IF NOT EXISTS NDO_Nodo (
+    NDO_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    NDO_Nombre VARCHAR(40),
+    NDO_Descripcion VARCHAR(50),
+    NDO_EnvioResultadosIntegracion BIGINT,
+    NDO_EsNodoPrincipal BOOLEAN,
+    NDO_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS CFGSIS_ConfiguracionSistema (
+    CFGSIS_Codigo VARCHAR(100) PRIMARY KEY,
+    CFGSIS_Valor VARCHAR(500)
+);
+
+CREATE TABLE IF NOT EXISTS PCT_Paciente (
+    PCT_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    PCT_NumeroDocumento VARCHAR(30),
+    PCT_TipoDocumento INT,
+    PCT_Nombres VARCHAR(100),
+    PCT_ApellidoPat VARCHAR(100),
+    PCT_ApellidoMat VARCHAR(100),
+    PCT_FechaNacimiento DATETIME,
+    PCT_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS PRC_Procedencia (
+    PRC_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    PRC_CodigoExterno VARCHAR(20),
+    PRC_Descripcion VARCHAR(100),
+    PRC_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS PRD_ProcedenciaDetalle (
+    PRD_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    PRC_Id BIGINT,
+    PRD_Codigo VARCHAR(20),
+    PRD_Descripcion VARCHAR(100),
+    PRD_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS SOL_Solicitante (
+    SOL_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    SOL_Rut VARCHAR(20),
+    SOL_Nombres VARCHAR(100),
+    SOL_Apellidos VARCHAR(100),
+    SOL_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS ORD_Orden (
+    ORD_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    PCT_Id BIGINT NOT NULL,
+    SOL_Id BIGINT,
+    PRC_Id BIGINT,
+    PRD_Id BIGINT,
+    NDO_Id BIGINT,
+    ORD_Numero VARCHAR(30),
+    ORD_Fecha DATETIME,
+    ORD_FechaCreacion DATETIME,
+    ORD_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS PRT_Prestacion (
+    PRT_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    PRT_Codigo VARCHAR(30),
+    PRT_CodigoFonasa VARCHAR(30),
+    PRT_Nombre VARCHAR(200),
+    PRT_Confidencial BOOLEAN,
+    PRT_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS ORDPRT_OrdenPrestacion (
+    ORDPRT_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    ORD_Id BIGINT NOT NULL,
+    PRT_Id BIGINT NOT NULL,
+    ORDPRT_Estado BIGINT,
+    ORDPRT_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS TUSR_TipoUsuario (
+    TUSR_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    TUSR_Abreviatura VARCHAR(10),
+    TUSR_Descripcion VARCHAR(100),
+    TUSR_EsFiltrable BOOLEAN,
+    TUSR_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS USR_Usuario (
+    USR_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    TUSR_Id BIGINT,
+    USR_Username VARCHAR(50) UNIQUE,
+    USR_Password VARCHAR(200),
+    USR_Nombres VARCHAR(100),
+    USR_Apellidos VARCHAR(100),
+    USR_Correo VARCHAR(254),
+    USR_Imagen LONGBLOB,
+    USR_Firma LONGBLOB,
+    USR_FechaCreacion DATETIME,
+    USR_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS USRHLL_UsuarioHuella (
+    USRHLL_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    USR_Id BIGINT NOT NULL,
+    USRHLL_Dedo INT,
+    USRHLL_Huella LONGBLOB,
+    USRHLL_Activo BOOLEAN
+);
+
+CREATE TABLE IF NOT EXISTS LGS_LOGSISTEMAS (
+    LGS_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    LGS_Seccion VARCHAR(100),
+    LGS_Tabla VARCHAR(100),
+    LGS_TablaId BIGINT,
+    LGS_Detalle TEXT,
+    LGS_ClientIpAddress VARCHAR(50),
+    LGS_Usuario VARCHAR(50),
+    LGS_CreadoPor BIGINT,
+    LGS_FechaCreacion DATETIME
+);
+
+CREATE TABLE IF NOT EXISTS UNIUSR_UnificacionUsuario (
+    UNIUSR_Id BIGINT PRIMARY KEY AUTO_INCREMENT,
+    UNIUSR_Username VARCHAR(50) UNIQUE,
+    UNIUSR_password VARCHAR(200),
+    UNIUSR_Nombres VARCHAR(100),
+    UNIUSR_Apellidos VARCHAR(100),
+    UNIUSR_Servidor VARCHAR(100),
+    UNIUSR_Activo BOOLEAN
+);
