@@ -86,7 +86,7 @@ namespace proactive.DTO
 
 
                         // The first attribute seen for a property creates its entry; later ones
-                        // only set flags on it.
+                        // set flags on it, and a later AliasDb sets its column name.
                         foreach (PropertyInfo prop in props)
                         {
                             foreach (CustomAttributeData attrbt in prop.CustomAttributes)
@@ -97,6 +97,10 @@ namespace proactive.DTO
                                     {
                                         AtribTag at = new AtribTag(attrbt.ConstructorArguments[0].Value.ToString(), false);
                                         valueDic.Add(prop.Name, at);
+                                    }
+                                    else
+                                    {
+                                        valueDic[prop.Name].DbFieldName = attrbt.ConstructorArguments[0].Value.ToString();
                                     }
                                 }
                                 else if (attrbt.AttributeType.Name == "EstadoMultiple")
@@ -129,8 +133,8 @@ namespace proactive.DTO
                                 {
                                     if (!valueDic.ContainsKey(prop.Name))
                                     {
-                                        // With TextMaxLen first, DbFieldName is the property name,
-                                        // not the column name.
+                                        // With TextMaxLen first, DbFieldName is the property name
+                                        // until the AliasDb that follows sets the column name.
                                         AtribTag at = new AtribTag { DbFieldName = prop.Name, MaxLen = Convert.ToInt32(attrbt.ConstructorArguments[0].Value) };
                                         valueDic.Add(prop.Name, at);
                                     }

@@ -15,6 +15,9 @@ namespace proactive.Tests.DTO
             Assert.Equal("NDO_Nodo", DbFilter.DbFields["Nodo"]["#TableName#"].DbFieldName);
             Assert.Equal("NDO_EsNodoPrincipal", DbFilter.DbFields["Nodo"]["EsNodoPrincipal"].DbFieldName);
             Assert.Equal("Numero", DbFilter.AtribFields["Orden"]["ORD_Numero"]);
+            // TextMaxLen antes de AliasDb: la columna es la del AliasDb.
+            Assert.Equal("PRT_CodigoFonasa", DbFilter.DbFields["Prestacion"]["CodigoFonasa"].DbFieldName);
+            Assert.Equal(15, DbFilter.DbFields["Prestacion"]["CodigoFonasa"].MaxLen);
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace proactive.Tests.Dominio
         public void S1_InicioCargaConfiguracionYNodoEnCfg()
         {
             // Fuera del host web System.Web oculta Web.config a ConfigurationManager, por eso se
-            // llama a lo que hace Application_Start despues de leerlo (el servicio HTTP prueba el resto).
+            // llama a lo que hace Application_Start despues de leerlo (las pruebas HTTP prueban el resto).
             Conexion.Preparar();
             typeof(WebApiApplication).GetMethod("CargarConfiguracionAplicacion", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(new WebApiApplication(), null);

@@ -114,8 +114,8 @@ namespace proactive.share.BL
                 int EsNodoPrincipal = 1;
                 int Activo = 1;
                 var _resNod = PrincipalDomain.NodoFiltrarPor(new List<object>() {
-                    new Condicion<long?,long?>("a", DbFilter.DbFields["Nodo"]["EsNodoPrincipal"],TipoCondicion.Igual, EsNodoPrincipal),
-                    new Condicion<long?,long?>("a", DbFilter.DbFields["Nodo"]["Activo"],TipoCondicion.Igual, Activo)
+                    new Condicion<long?,long?>("a", DbFilter.DbFields["Nodo"]["EsNodoPrincipal"],TipoCondicion.IgualQue, EsNodoPrincipal),
+                    new Condicion<long?,long?>("a", DbFilter.DbFields["Nodo"]["Activo"],TipoCondicion.IgualQue, Activo)
                 });
 
                 //Buscar el Id del Nodo
