@@ -3,6 +3,11 @@ using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using proactive.DTO;
 using proactive.Domain;
 using proactive.Global;
 
@@ -43,6 +48,35 @@ namespace proactive.Tests
         public static string Get(string ruta)
         {
             return Http.GetStringAsync(ruta).Result;
+        }
+
+        public static HttpResponseMessage Post(string ruta, string json, string token = null)
+        {
+            var pedido = new HttpRequestMessage(HttpMethod.Post, ruta) { Content = new StringContent(json, Encoding.UTF8, "application/json") };
+            if (token != null)
+            {
+                pedido.Headers.Authorization = new AuthenticationHeaderValue("Bearer", token);
+            }
+            return Http.SendAsync(pedido).Result;
+        }
+
+        /// <summary>
+        /// Token del administrador de los datos iniciales.
+        /// </summary>
+        public static string Token()
+        {
+            return JsonConvert.DeserializeObject<string>(Post("login/authenticate", "{\"Username\":\"admin\",\"Password\":\"admin123\"}").Content.ReadAsStringAsync().Result);
+        }
+
+        /// <summary>
+        /// Llama a un metodo de UsuarioDomain como un cliente: un TransporteMensaje con token.
+        /// Devuelve el Process de la respuesta.
+        /// </summary>
+        public static JObject Usuario(TransporteMensaje mensaje)
+        {
+            var json = JsonConvert.SerializeObject(mensaje, new JsonSerializerSettings { TypeNameHandling = TypeNameHandling.Auto });
+            var texto = JsonConvert.DeserializeObject<string>(Post("UsuarioDomain", json, Token()).Content.ReadAsStringAsync().Result);
+            return JObject.Parse(texto);
         }
     }
 }
