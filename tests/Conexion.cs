@@ -11,6 +11,9 @@ using proactive.DTO;
 using proactive.Domain;
 using proactive.Global;
 
+// Las pruebas comparten la base y el servicio: una a la vez.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace proactive.Tests
 {
     /// <summary>

@@ -92,6 +92,73 @@ namespace proactive.Domain
         }
 
         /// <summary>
+        /// Filas de la tabla de T (alias "a") que cumplen las condiciones, por su Id.
+        /// </summary>
+        public static List<T> FiltrarPor<T>(List<object> condiciones) where T : class, new()
+        {
+            var parametros = new List<MySqlParameter>();
+            var filtro = Filtro(condiciones, parametros);
+            return Consultar("SELECT * FROM " + Tabla<T>() + " a" + filtro + " ORDER BY a." + Columna<T>("Id"), Llenar<T>, parametros.ToArray());
+        }
+
+        /// <summary>
+        /// La fila de T con ese Id, o null.
+        /// </summary>
+        public static T Obtener<T>(long? id) where T : class, new()
+        {
+            return Consultar("SELECT * FROM " + Tabla<T>() + " WHERE " + Columna<T>("Id") + " = @p0", Llenar<T>, id).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// La fila de T con el Id mas alto, o null.
+        /// </summary>
+        public static T Ultimo<T>() where T : class, new()
+        {
+            return Consultar("SELECT * FROM " + Tabla<T>() + " ORDER BY " + Columna<T>("Id") + " DESC LIMIT 1", Llenar<T>).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Inserta el item si no tiene Id (y le asigna el nuevo) o actualiza su fila. Graba las
+        /// columnas de T que estan en la tabla, menos las omitidas.
+        /// </summary>
+        public static T Grabar<T>(T item, params string[] omitir) where T : class
+        {
+            var tabla = Tabla<T>();
+            var columnaId = Columna<T>("Id");
+            using (var cnn = Conexion())
+            {
+                var enTabla = new HashSet<string>();
+                using (var cmd = Comando(cnn, "SELECT * FROM " + tabla))
+                using (var rd = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
+                {
+                    for (int i = 0; i < rd.FieldCount; i++) enTabla.Add(rd.GetName(i));
+                }
+                var campos = DbFilter.DbFields[typeof(T).Name]
+                    .Where(c => c.Key != "#TableName#" && c.Value.DbFieldName != columnaId && enTabla.Contains(c.Value.DbFieldName) && !omitir.Contains(c.Value.DbFieldName))
+                    .ToList();
+                var valores = campos.Select(c => typeof(T).GetProperty(c.Key).GetValue(item)).ToList();
+                var id = (long?)typeof(T).GetProperty("Id").GetValue(item);
+                string sql;
+                if (id == null)
+                {
+                    sql = "INSERT INTO " + tabla + " (" + string.Join(", ", campos.Select(c => c.Value.DbFieldName)) + ") VALUES ("
+                        + string.Join(", ", campos.Select((c, i) => "@p" + i)) + "); SELECT LAST_INSERT_ID();";
+                }
+                else
+                {
+                    sql = "UPDATE " + tabla + " SET " + string.Join(", ", campos.Select((c, i) => c.Value.DbFieldName + " = @p" + i))
+                        + " WHERE " + columnaId + " = @p" + campos.Count + "; SELECT @p" + campos.Count + ";";
+                    valores.Add(id);
+                }
+                using (var cmd = Comando(cnn, sql, valores.ToArray()))
+                {
+                    typeof(T).GetProperty("Id").SetValue(item, Convert.ToInt64(cmd.ExecuteScalar()));
+                }
+            }
+            return item;
+        }
+
+        /// <summary>
         /// Nombre de la tabla de un DTO: su AliasDb de clase.
         /// </summary>
         public static string Tabla<T>()

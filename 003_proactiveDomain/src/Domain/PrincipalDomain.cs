@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MySqlConnector;
 using proactive.DTO;
 
 namespace proactive.Domain
@@ -11,7 +10,7 @@ namespace proactive.Domain
     {
         public static Process<Nodo> NodoObtener(long id)
         {
-            return Datos.Procesar(() => Datos.Consultar("SELECT * FROM " + Datos.Tabla<Nodo>() + " WHERE " + Datos.Columna<Nodo>("Id") + " = @p0", Datos.Llenar<Nodo>, id).Find(n => true));
+            return Datos.Procesar(() => Datos.Obtener<Nodo>(id));
         }
 
         /// <summary>
@@ -19,12 +18,7 @@ namespace proactive.Domain
         /// </summary>
         public static Process<List<Nodo>> NodoFiltrarPor(List<object> Condiciones)
         {
-            return Datos.Procesar(() =>
-            {
-                var parametros = new List<MySqlParameter>();
-                var filtro = Datos.Filtro(Condiciones, parametros);
-                return Datos.Consultar("SELECT * FROM " + Datos.Tabla<Nodo>() + " a" + filtro, Datos.Llenar<Nodo>, parametros.ToArray());
-            });
+            return Datos.Procesar(() => Datos.FiltrarPor<Nodo>(Condiciones));
         }
     }
 }
