@@ -175,9 +175,9 @@ namespace proactive.Domain
         }
 
         /// <summary>
-        /// Arma el WHERE (vacio si no hay condiciones) de una lista de Condicion&lt;T,U&gt;: cada una se une a la anterior por su
-        /// ConectorLogico y sus CondicionesAnexas van con ella entre parentesis. Los valores van como
-        /// parametros @c0, @c1...
+        /// Arma el WHERE (vacio si no hay condiciones) de una lista de Condicion&lt;T,U&gt;: cada una
+        /// se une a la anterior por su ConectorLogico y sus CondicionesAnexas van con ella entre
+        /// parentesis. Los valores van como parametros @c0, @c1...
         /// </summary>
         public static string Filtro(List<object> condiciones, List<MySqlParameter> parametros)
         {

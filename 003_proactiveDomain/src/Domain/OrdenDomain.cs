@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using proactive.DTO;
 
 namespace proactive.Domain
@@ -29,7 +30,7 @@ namespace proactive.Domain
         /// </summary>
         public static Process<Orden> ObtenerOrdenPaciente(string orden, string nroDoc, string tkn, string tipoDoc)
         {
-            return Datos.Procesar(() => Obtener("o.ORD_Numero = @p2", nroDoc, TipoDocumento(tipoDoc), orden).Find(o => true));
+            return Datos.Procesar(() => Obtener("o.ORD_Numero = @p2", nroDoc, TipoDocumento(tipoDoc), orden).FirstOrDefault());
         }
 
         /// <summary>
