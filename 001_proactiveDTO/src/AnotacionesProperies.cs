@@ -3,10 +3,10 @@ using System;
 namespace proactive.DTO
 {
     /// <summary>
-    /// Only one AliasDb may be placed on a property or field. Value holds the database column name
-    /// that the member maps to.
+    /// Only one AliasDb may be placed on a class, property or field. Value holds the database table
+    /// or column name that the class or member maps to.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
     public class AliasDb : Attribute
     {
         public string Value { get; set; }
