@@ -381,7 +381,7 @@ namespace proactive.DTO
 
             // The new value goes in front of the first existing flag with a higher bit, keeping
             // values sorted by bit.
-            int posValorUsar = -1;
+            int posValorUsar = lstTmp.Count + 1;
             for (int i = 0; i < lstTmp.Count; i++)
             {
                 if (nuevaEntidad < lstTmp[i])
@@ -420,8 +420,7 @@ namespace proactive.DTO
                 case 5:
                     valor5 = nuevoValor;
                     break;
-                // When no existing flag is higher, posValorUsar stays -1 and no slot receives
-                // nuevoValor.
+                // When no existing flag is higher, posValorUsar is the slot after the last value.
                 default:
                     break;
             }
