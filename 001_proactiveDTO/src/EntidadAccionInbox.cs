@@ -10,7 +10,7 @@ namespace proactive.DTO
         /// <summary>
         /// Retorna el ID de la EntidadAccionInbox
         /// </summary>
-        [AliasDb("ENTACCIBX_Id]")]
+        [AliasDb("ENTACCIBX_Id")]
         public long? Id { get; set; }
 
         //
