@@ -16,7 +16,7 @@ namespace proactive.DTO
         //
         // Summary:
         //     Retorna el ID de la EntidadAccionInbox
-        [AliasDb("ENTACCIBX_Id]")]
+        [AliasDb("ENTACCIBX_Id")]
         public long? EntidadAccionInboxId { get; set; }
 
         //
