@@ -11,7 +11,7 @@ namespace proactive.DTO
     {
         [AliasDb("FIL_Id")]
         public long? Id { get; set; }
-        [AliasDb("FIN_Descripcion")]
+        [AliasDb("FIL_Descripcion")]
         public string Descripcion { get; set; }
         [AliasDb("USR_Id")]
         public long? UsuarioId { get; set; }
