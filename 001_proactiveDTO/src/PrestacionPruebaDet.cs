@@ -209,8 +209,7 @@ namespace proactive.DTO
             this.PruebaId = pruebaId;
         }
         /// <summary>
-        /// The third parameter is never assigned, so VersionDetalle stays null after this
-        /// constructor.
+        /// The third parameter is stored in VersionDetalle.
         /// </summary>
         public PrestacionPruebaDet(
         long? prestacion,
@@ -222,6 +221,7 @@ namespace proactive.DTO
             // Id stays null here, so a record built this way has no key of its own yet.
             this.PrestacionId = prestacion;
             this.PruebaId = pruebaId;
+            this.VersionDetalle = prestacionVersion;
 
 
         }
