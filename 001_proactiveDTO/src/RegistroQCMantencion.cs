@@ -9,7 +9,7 @@ namespace proactive.DTO
     /// </summary>
     public class RegistroQCMantencionDetalle
     {
-        [AliasDb("RGTQCMNTDETDETDET_Id")]
+        [AliasDb("RGTQCMNTDET_Id")]
         public long? Id { get; set; }
         [AliasDb("RGTQCMNT_Id")]
         public long? RegistroQCMantencionId { get; set; }
