@@ -136,20 +136,20 @@ namespace proactive.DTO
                 lastFrmCharacter = item.LastIndexOf("*");
 
                 // *Xxxxxx]
-                if (firstFrmCharacter == lastFrmCharacter && firstFrmCharacter == middleFrmCharacter)
+                if (firstFrmCharacter == lastFrmCharacter && middleFrmCharacter == -1)
                 {
                     // A leading "*" matches a column name ending in the rest, e.g. "*Nombre"
                     // matches ".[GRA_Nombre]".
                     if (firstFrmCharacter == 0)
                     {
-                        if (tempvalue.IndexOf(item + "]") > -1)
+                        if (tempvalue.IndexOf(item.Replace("*", "") + "]") > -1)
                             return true;
                     }
                     else // Xxxxxx*]
                     {
-                        // A trailing "*" keeps it in the text, so ".[" + item must appear
-                        // literally.
-                        if (tempvalue.IndexOf(".[" + item) > -1)
+                        // A trailing "*" matches a column name starting with the rest, so
+                        // ".[" + item without the "*" must appear.
+                        if (tempvalue.IndexOf(".[" + item.Replace("*", "")) > -1)
                             return true;
                     }
                 }
