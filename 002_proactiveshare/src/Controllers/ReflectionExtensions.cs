@@ -19,7 +19,7 @@ namespace proactive.share.Controllers
             strParametro = strParametro.Substring(strParametro.IndexOf("(") + 1);
             strParametro = strParametro.Substring(0, strParametro.IndexOf(")"));
             string[] paramTipo = new string[0];
-            if (strParametro.IndexOf(",") > -1)
+            if (strParametro.Length > 0)
             {
                 paramTipo = strParametro.Split(',');
             }
@@ -35,17 +35,15 @@ namespace proactive.share.Controllers
                 parameters[index] = Type.Missing;
             }
 
-            int tipo_pos = -1;
             foreach (var pair in namedParameters)
             {
-                tipo_pos++;
                 var paramName = pair.Key;
                 var paramIndex = Array.IndexOf(paramNames, paramName);
                 if (paramIndex >= 0)
                 {
                     if (paramTipo.Length > 0)
                     {
-                        switch (paramTipo[tipo_pos])
+                        switch (paramTipo[paramIndex])
                         {
                             case "System.Nullable`1[System.Int64]":
                                 if (pair.Value != null)
