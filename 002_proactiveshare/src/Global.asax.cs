@@ -57,6 +57,11 @@ namespace proactive.share
             Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("es-MX");
         }
 
+        protected void Application_BeginRequest(object sender, EventArgs e)
+        {
+            Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("es-MX");
+        }
+
         private void CargarConfiguracionAplicacion()
         {
             var p_Result = proactive.Domain.SystemDomain.ConfiguracionSistemaObtenerTodas();
