@@ -64,6 +64,10 @@ namespace proactive.Tests.DTO
             Assert.Equal(2 + 16 + 8, r.EntidadEvaluar);
             Assert.Equal(new long?[] { 100, 300, 200, null, null }, new[] { r.EntidadValor1, r.EntidadValor2, r.EntidadValor3, r.EntidadValor4, r.EntidadValor5 });
 
+            // RES_Id (16) tras ORD_Id (2), sin bit mayor: va al slot siguiente al ultimo.
+            var alFinal = new ClsEntidadEvaluar().AddValorPorEntidad(2, null, 100, null, null, null, null, 16, 300);
+            Assert.Equal(new long?[] { 100, 300 }, new[] { alFinal.EntidadValor1, alFinal.EntidadValor2 });
+
             // Un bit ya presente se rechaza.
             Assert.Equal(-1, new ClsEntidadEvaluar().AddValorPorEntidad(2, null, 100, null, null, null, null, 2, 5).EntidadId);
         }
@@ -76,12 +80,17 @@ namespace proactive.Tests.DTO
         }
 
         [Fact]
-        public void D7_FormatoRut()
+        public void D7_FormatoRutYCamposOmitidos()
         {
             Assert.Equal("12.345.678-5", "123456785".ToFormatedRut());
             Assert.Equal("", "1".ToFormatedRut());
             Assert.Equal("012345678K", "12.345.678-k".ToFormatedRutDB(10));
             Assert.Equal("", ((object)null).ToStringOrEmpty());
+
+            // Campos a omitir con un solo "*" al inicio o al final.
+            Assert.True(vExtensions.hasToSkip("t.[GRA_Nombre]", new List<string> { "*Nombre" }, false));
+            Assert.True(vExtensions.hasToSkip("GRA_Nombre", new List<string> { "GRA_*" }, true));
+            Assert.False(vExtensions.hasToSkip("GRA_Nombre", new List<string> { "*Codigo" }, true));
         }
 
         [Fact]
