@@ -5,12 +5,12 @@ using Xunit;
 namespace proactive.Tests.DTO
 {
     /// <summary>
-    /// Trabajos D1 a D8 de la biblioteca de DTO.
+    /// La biblioteca de DTO llamada desde C#.
     /// </summary>
     public class DTOTests
     {
         [Fact]
-        public void D1_MapaDeColumnas()
+        public void MapaDeColumnas()
         {
             Assert.Equal("NDO_Nodo", DbFilter.DbFields["Nodo"]["#TableName#"].DbFieldName);
             Assert.Equal("NDO_EsNodoPrincipal", DbFilter.DbFields["Nodo"]["EsNodoPrincipal"].DbFieldName);
@@ -21,7 +21,7 @@ namespace proactive.Tests.DTO
         }
 
         [Fact]
-        public void D2_TransporteMensajeRegistraElOrden()
+        public void TransporteMensajeRegistraElOrden()
         {
             var t = new TransporteMensaje { item = new Usuario(), Condiciones = new List<object>(), item2 = 1 };
             Assert.Equal("item,Condiciones,item2", t.OrdenAsignacion);
@@ -31,7 +31,7 @@ namespace proactive.Tests.DTO
         }
 
         [Fact]
-        public void D3_CampoFiltroSinTildesNiPuntos()
+        public void CampoFiltroSinTildesNiPuntos()
         {
             var p = new Procedencia { CodigoExterno = "5", Descripcion = "Clínica S.A. Peñalolén" };
             Assert.Equal("05 - Clinica SA Penalolen", p.CampoFiltro);
@@ -47,7 +47,7 @@ namespace proactive.Tests.DTO
         [InlineData(">", "")]
         [InlineData("<>4", "")]
         [InlineData(null, "")]
-        public void D4_PuntoCorteValidaAlAsignar(string valor, string esperado)
+        public void PuntoCorteValidaAlAsignar(string valor, string esperado)
         {
             var p = new PuntoCorte { Sensible = valor, SensibleDD = valor, Intermedio = valor, Resistente = valor };
             Assert.Equal(esperado, p.Sensible);
@@ -57,7 +57,7 @@ namespace proactive.Tests.DTO
         }
 
         [Fact]
-        public void D5_AddValorPorEntidadUbicaElValorPorBit()
+        public void AddValorPorEntidadUbicaElValorPorBit()
         {
             // ORD_Id (2) y RES_Id (16) ocupan valor1 y valor2; PRT_Id (8) entra entre ellos.
             var r = new ClsEntidadEvaluar().AddValorPorEntidad(2 + 16, null, 100, 200, null, null, null, 8, 300);
@@ -73,14 +73,14 @@ namespace proactive.Tests.DTO
         }
 
         [Fact]
-        public void D6_AccionesMessageBrokerLlevanSuTopico()
+        public void AccionesMessageBrokerLlevanSuTopico()
         {
             Assert.Equal(27, new MessageBrokerAccionAgregarAntibiotico("t", "ip", 1, 2, 3, 4, 5, 99).MessageBrokerTopic);
             Assert.Equal(24, new MessageBrokerAccionNotaPrestacion("t", "ip", 1, 2, 3, 4, 5, 99).MessageBrokerTopic);
         }
 
         [Fact]
-        public void D7_FormatoRutYCamposOmitidos()
+        public void FormatoRutYCamposOmitidos()
         {
             Assert.Equal("12.345.678-5", "123456785".ToFormatedRut());
             Assert.Equal("", "1".ToFormatedRut());
@@ -94,7 +94,7 @@ namespace proactive.Tests.DTO
         }
 
         [Fact]
-        public void D8_ListaDeEnum()
+        public void ListaDeEnum()
         {
             Assert.Equal("[{\"Orden\":1}, {\"Prestacion\":2}, {\"OrdenPrestacion\":3}, {\"Resultado\":4}, {\"Prueba\":5}, {\"EtiquetaEstado\":6}]", new InteropEnum().GetEnumList("ENTTipo"));
         }

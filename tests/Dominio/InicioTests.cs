@@ -10,12 +10,12 @@ using Xunit;
 namespace proactive.Tests.Dominio
 {
     /// <summary>
-    /// S1: el inicio del servicio y la base del dominio (filtros, cifrado).
+    /// El inicio del servicio y la base del dominio (filtros, cifrado).
     /// </summary>
     public class InicioTests
     {
         [Fact]
-        public void S1_InicioCargaConfiguracionYNodoEnCfg()
+        public void InicioCargaConfiguracionYNodoEnCfg()
         {
             // Fuera del host web System.Web oculta Web.config a ConfigurationManager, por eso se
             // llama a lo que hace Application_Start despues de leerlo (las pruebas HTTP prueban el resto).

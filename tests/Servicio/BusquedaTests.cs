@@ -9,7 +9,7 @@ using Xunit;
 namespace proactive.Tests.Servicio
 {
     /// <summary>
-    /// S2, S3 y S4: las busquedas por HTTP contra el servicio iniciado, sobre filas propias.
+    /// Las busquedas por HTTP contra el servicio iniciado, sobre filas propias.
     /// </summary>
     public class BusquedaTests
     {
@@ -32,7 +32,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S2_OrdenesDeUnPacienteEnUnRango()
+        public void OrdenesDeUnPacienteEnUnRango()
         {
             CrearPaciente();
             var r = JObject.Parse(Conexion.Get("BusquedaPorRun?FechaInicio=01/05/2026&FechaTermino=20/06/2026&Run=" + Doc + "&tkn=x"));
@@ -67,7 +67,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S3_PrestacionesDeUnaOrden()
+        public void PrestacionesDeUnaOrden()
         {
             CrearPaciente();
             var r = JObject.Parse(Conexion.Get("BusquedaPorOrden?Orden=B" + id + "&Run=" + Doc + "&tkn=x"));
@@ -91,7 +91,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S4_FallasQuedanEnElLog()
+        public void FallasQuedanEnElLog()
         {
             CrearPaciente(null);
             var fecha = JObject.Parse(Conexion.Get("BusquedaPorRun?FechaInicio=31/02/2026&FechaTermino=20/06/2026&Run=" + Doc + "&tkn=x"));

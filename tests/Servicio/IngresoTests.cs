@@ -14,12 +14,12 @@ using Xunit;
 namespace proactive.Tests.Servicio
 {
     /// <summary>
-    /// S5, S6 y S12: ingreso por token, su verificacion y el camino de POST /UsuarioDomain.
+    /// Ingreso por token, su verificacion y el camino de POST /UsuarioDomain.
     /// </summary>
     public class IngresoTests
     {
         [Fact]
-        public void S5_IngresoEntregaTokenQueAceptaUsuarioDomain()
+        public void IngresoEntregaTokenQueAceptaUsuarioDomain()
         {
             var r = Conexion.Usuario(new TransporteMensaje { Metodo = "Signin", Parms = "{\"username\":\"admin\",\"password\":\"admin123\"}" });
             Assert.Equal(Process.Success, (int)r["Result"]);
@@ -30,7 +30,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S6_TokenFalsoOVencidoSeRechaza()
+        public void TokenFalsoOVencidoSeRechaza()
         {
             const string signin = "{\"Metodo\":\"Signin\",\"Parms\":\"{\\\"username\\\":\\\"admin\\\",\\\"password\\\":\\\"admin123\\\"}\"}";
             Assert.Equal(HttpStatusCode.OK, Conexion.Post("UsuarioDomain", signin, Conexion.Token()).StatusCode);
@@ -40,7 +40,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S12_ErroresDeLlamada()
+        public void ErroresDeLlamada()
         {
             var token = Conexion.Token();
             Assert.Equal("<error_metodo_solicitado>", Respuesta("{\"Metodo\":\"NoExiste\"}", token));

@@ -10,7 +10,7 @@ using Xunit;
 namespace proactive.Tests.Servicio
 {
     /// <summary>
-    /// S7 a S11: los metodos de UsuarioDomain por POST /UsuarioDomain con token, sobre filas propias.
+    /// Los metodos de UsuarioDomain por POST /UsuarioDomain con token, sobre filas propias.
     /// </summary>
     public class UsuarioTests
     {
@@ -34,7 +34,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S7_ConsultasDeUsuariosYTipos()
+        public void ConsultasDeUsuariosYTipos()
         {
             var usuarioId = CrearUsuario();
             var tipoId = (long)Llamar("UsuarioObtener", parms: "{\"id\":" + usuarioId + "}")["Data"]["TipoUsuarioId"];
@@ -61,7 +61,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S8_GrabarActualizaYLaClaveSirveParaIngresar()
+        public void GrabarActualizaYLaClaveSirveParaIngresar()
         {
             var usuarioId = CrearUsuario("secreta");
             var usuario = Llamar("UsuarioObtener", parms: "{\"id\":" + usuarioId + "}")["Data"].ToObject<Usuario>();
@@ -81,7 +81,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S9_ImagenFirmaYHuellas()
+        public void ImagenFirmaYHuellas()
         {
             var usuarioId = CrearUsuario();
             var imagen = new byte[] { 0, 1, 2, 250, 255 };
@@ -102,7 +102,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S10_IngresoQuedaRegistrado()
+        public void IngresoQuedaRegistrado()
         {
             var usuarioId = CrearUsuario();
             var log = Llamar("UsuarioRegistrarIngreso", parms: "{\"id\":" + usuarioId + ",\"ip\":\"127.0.0.1\"}")["Data"];
@@ -115,7 +115,7 @@ namespace proactive.Tests.Servicio
         }
 
         [Fact]
-        public void S11_IngresosDeUnificacion()
+        public void IngresosDeUnificacion()
         {
             Conexion.Sql("INSERT INTO UNIUSR_UnificacionUsuario (UNIUSR_Username, UNIUSR_password, UNIUSR_Servidor, UNIUSR_Activo) VALUES (@p0, @p1, 'Central', 1)", "uni" + id, Encriptacion.Encriptar("clave"));
             Assert.Equal("uni" + id, (string)Llamar("LoguearUnificacion", parms: "{\"username\":\"uni" + id + "\",\"password\":\"clave\"}")["Data"]["Username"]);
