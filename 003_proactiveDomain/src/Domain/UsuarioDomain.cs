@@ -125,7 +125,6 @@ namespace proactive.Domain
                 Datos.Ejecutar("DELETE FROM USRHLL_UsuarioHuella WHERE USR_Id = @p0", item.Id);
                 foreach (var huella in item.Huellas)
                 {
-                    huella.UsuarioId = item.Id;
                     Datos.Ejecutar("INSERT INTO USRHLL_UsuarioHuella (USR_Id, USRHLL_Dedo, USRHLL_Huella, USRHLL_Activo) VALUES (@p0, @p1, @p2, 1)", item.Id, huella.Dedo, huella.Huella);
                 }
                 item.Huellas = Datos.Consultar("SELECT * FROM USRHLL_UsuarioHuella WHERE USR_Id = @p0 ORDER BY USRHLL_Id", Datos.Llenar<UsuarioHuella>, item.Id);
