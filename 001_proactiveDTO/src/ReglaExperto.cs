@@ -23,10 +23,10 @@ namespace proactive.DTO
         [AliasDb("RXP_Desencadenador")]
         public int? Desencadenador { get; set; }
 
-        [AliasDb("RXP_EjecucionAutomatica")]
+        [AliasDb("RXP_RevisionPeriodica")]
         public bool? RevisionPeriodica { get; set; }
 
-        [AliasDb("RXP_RevisionPeriodica")]
+        [AliasDb("RXP_EjecucionAutomatica")]
         public bool? EjecucionAutomatica { get; set; }
 
         [AliasDb("RXP_UnidadTiempo")]
