@@ -3,10 +3,9 @@ using System;
 namespace proactive.DTO
 {
     /// <summary>
-    /// The table alias is RESIMG_ResultadoAntibiograma, while the class is ResultadoImagen. Queries
-    /// use this alias as written.
+    /// Image result, in table RESIMG_ResultadoImagen.
     /// </summary>
-    [AliasDb("RESIMG_ResultadoAntibiograma")]
+    [AliasDb("RESIMG_ResultadoImagen")]
     public class ResultadoImagen
     {
         /// <summary>

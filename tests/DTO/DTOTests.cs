@@ -18,6 +18,9 @@ namespace proactive.Tests.DTO
             // TextMaxLen antes de AliasDb: la columna es la del AliasDb.
             Assert.Equal("PRT_CodigoFonasa", DbFilter.DbFields["Prestacion"]["CodigoFonasa"].DbFieldName);
             Assert.Equal(15, DbFilter.DbFields["Prestacion"]["CodigoFonasa"].MaxLen);
+            // Cada marca en su columna, y cada tabla con su nombre.
+            Assert.Equal("RXP_EjecucionAutomatica", DbFilter.DbFields["ReglaExperto"]["EjecucionAutomatica"].DbFieldName);
+            Assert.Equal("RESIMG_ResultadoImagen", DbFilter.DbFields["ResultadoImagen"]["#TableName#"].DbFieldName);
         }
 
         [Fact]
