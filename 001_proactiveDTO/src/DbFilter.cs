@@ -61,9 +61,9 @@ namespace proactive.DTO
             var className = "";
             string[] IgoredClasses = new string[] { "<>c", "<>c__DisplayClass113_0" };
             var dbFields = new Dictionary<string, Dictionary<string, AtribTag>>();
-            try
+            foreach (Type type in types)
             {
-                foreach (Type type in types)
+                try
                 {
                     // Compiler-generated nested types have names containing "<>" and are left out.
                     if (IgoredClasses.ToList().IndexOf(type.Name) <= -1 && type.Name.IndexOf("<>c") <= -1 && type.Name.IndexOf("<>") <= -1)
@@ -153,11 +153,12 @@ namespace proactive.DTO
                     }
 
                 }
+                catch (Exception error)
+                {
+                    // An error in one class leaves that class out and goes on with the next.
+                    error.ToString();
+                }
 
-            }
-            catch (Exception error)
-            {
-                error.ToString();
             }
 
             return dbFields;
@@ -179,9 +180,9 @@ namespace proactive.DTO
             var className = "";
             string[] IgoredClasses = new string[] { "<>c" };
             var atribFields = new Dictionary<string, Dictionary<string, string>>();
-            try
+            foreach (Type type in types)
             {
-                foreach (Type type in types)
+                try
                 {
                     if (IgoredClasses.ToList().IndexOf(type.Name) <= -1 && type.Name.IndexOf("<>") <= -1)
                     {
@@ -223,11 +224,11 @@ namespace proactive.DTO
                     }
 
                 }
+                catch (Exception error)
+                {
+                    error.ToString();
+                }
 
-            }
-            catch (Exception error)
-            {
-                error.ToString();
             }
 
             return atribFields;
